@@ -360,6 +360,150 @@ public partial class Main : System.Windows.Forms.Form
         }
     }
     
+    /// <summary>
+    /// Gets the stats of every file and folder below the folder in directoryEdit and fills the
+    /// overview panel. statsList starts empty on every run, so nothing carries over from the last.
+    /// File types are kept sorted for binarySearch, with their counts moved along in the sync
+    /// vector; the counts are then sorted with the types in sync, least common first.
+    /// </summary>
+    private void processButton_Click(object sender, System.EventArgs e) 
+    {
+        File directory = new File(directoryEdit.Text);
+        String rootPath = Functions.addSlash(directory.getAbsolutePath(), File.separator);
+        statsList = new Vector();
+        getFileList(directory, true);
+        
+        progressBar.Maximum = statsList.size();
+        progressBar.Value = 0;
+        
+        int fileNum = 0, folderNum = 0, fileWritable = 0, folderWritable = 0, dirDepth = 0;
+        long fileLargestSize = 0, fileSmallestSize = 0, fileTotalSize = 0;
+        long fileNewestDate = 0, fileOldestDate = 0, fileTotalDate = 0;
+        long folderNewestDate = 0, folderOldestDate = 0, folderTotalDate = 0;
+        int lengthNum = 0, lengthLongest = 0, lengthShortest = 0, lineNum = 0, lineLongest = 0, lineShortest = 0;
+        long lengthTotal = 0, lineTotal = 0;
+        Vector fileTypes = new Vector();
+        Vector fileTypeNums = new Vector();
+        
+        for(int i = 0; i < statsList.size(); i++)
+        {
+            String path = statsList.elementAt(i).ToString();
+            File file = new File(path);
+            progressText.Text = "Processing file: " + Functions.getFileNameFormatted(path, 60, "\\");
+            long modified = file.lastModified();
+            
+            if(file.isDirectory())
+            {
+                folderNum++;
+                if(file.canWrite())
+                    folderWritable++;
+                dirDepth = Math.Max(dirDepth, Functions.splitString(path.Substring(rootPath.Length) + File.separator, File.separator).size());
+                if(folderNum == 1 || modified > folderNewestDate)
+                    folderNewestDate = modified;
+                if(folderNum == 1 || modified < folderOldestDate)
+                    folderOldestDate = modified;
+                folderTotalDate += modified;
+            }
+            else
+            {
+                fileNum++;
+                if(file.canWrite())
+                    fileWritable++;
+                long size = file.length();
+                if(fileNum == 1 || size > fileLargestSize)
+                    fileLargestSize = size;
+                if(fileNum == 1 || size < fileSmallestSize)
+                    fileSmallestSize = size;
+                fileTotalSize += size;
+                if(fileNum == 1 || modified > fileNewestDate)
+                    fileNewestDate = modified;
+                if(fileNum == 1 || modified < fileOldestDate)
+                    fileOldestDate = modified;
+                fileTotalDate += modified;
+                
+                String type = Functions.getExtOnly(file.getName());
+                int typeIndex = Search.binarySearch(type, fileTypes);
+                if(typeIndex == -1)
+                {
+                    fileTypes.addElement(type);
+                    fileTypeNums.addElement("1");
+                    Sort.quickSort(fileTypes, fileTypeNums);
+                }
+                else
+                {
+                    fileTypeNums.setElementAt("" + (Convert.stringToInt(fileTypeNums.elementAt(typeIndex).ToString()) + 1), typeIndex);
+                }
+                
+                if(fileLinesCheckbox.Checked)
+                {
+                    Vector lines = ReadFile.readFile(path);
+                    if(lines.size() > 0)
+                    {
+                        lengthNum++;
+                        lengthTotal += lines.size();
+                        lengthLongest = Math.Max(lengthLongest, lines.size());
+                        if(lengthNum == 1 || lines.size() < lengthShortest)
+                            lengthShortest = lines.size();
+                    }
+                    for(int j = 0; j < lines.size(); j++)
+                    {
+                        int chars = lines.elementAt(j).ToString().Length;
+                        if(chars > 0)
+                        {
+                            lineNum++;
+                            lineTotal += chars;
+                            lineLongest = Math.Max(lineLongest, chars);
+                            if(lineNum == 1 || chars < lineShortest)
+                                lineShortest = chars;
+                        }
+                    }
+                }
+            }
+            
+            progressBar.Value = i + 1;
+            this.Update();
+        }
+        
+        fileNumText.Text = Math2.formatInt(fileNum);
+        folderNumText.Text = Math2.formatInt(folderNum);
+        fileWritableText.Text = Math2.formatInt(fileWritable) + " (" + (fileNum == 0 ? 0 : fileWritable * 100 / fileNum) + "%)";
+        folderWritableText.Text = Math2.formatInt(folderWritable) + " (" + (folderNum == 0 ? 0 : folderWritable * 100 / folderNum) + "%)";
+        dirDepthText.Text = "" + dirDepth;
+        
+        fileLargestSizeText.Text = Functions.displayFileSize(fileLargestSize, DISPLAY_DECIMALS_NUM);
+        fileSmallestSizeText.Text = Functions.displayFileSize(fileSmallestSize, DISPLAY_DECIMALS_NUM);
+        fileAvgSizeText.Text = Functions.displayFileSize(fileNum == 0 ? 0 : (double)fileTotalSize / fileNum, DISPLAY_DECIMALS_NUM);
+        fileTotalSizeText.Text = Functions.displayFileSize(fileTotalSize, DISPLAY_DECIMALS_NUM);
+        
+        fileNewestDateText.Text = fileNum == 0 ? "N/A" : Functions.formatDate(fileNewestDate);
+        fileOldestDateText.Text = fileNum == 0 ? "N/A" : Functions.formatDate(fileOldestDate);
+        fileAvgDateText.Text = fileNum == 0 ? "N/A" : Functions.formatDate(fileTotalDate / fileNum);
+        folderNewestDateText.Text = folderNum == 0 ? "N/A" : Functions.formatDate(folderNewestDate);
+        folderOldestDateText.Text = folderNum == 0 ? "N/A" : Functions.formatDate(folderOldestDate);
+        folderAvgDateText.Text = folderNum == 0 ? "N/A" : Functions.formatDate(folderTotalDate / folderNum);
+        
+        long[] typeNums = new long[fileTypeNums.size()];
+        for(int i = 0; i < typeNums.Length; i++)
+            typeNums[i] = Convert.stringToLong(fileTypeNums.elementAt(i).ToString());
+        Sort.quickSort(typeNums, fileTypes);
+        mostCommonFileTypeText.Text = fileNum == 0 ? "N/A" : fileTypes.elementAt(typeNums.Length - 1) + (fileTypes.elementAt(typeNums.Length - 1).Equals("") ? "(none)" : "");
+        leastCommonFileTypeText.Text = fileNum == 0 ? "N/A" : fileTypes.elementAt(0) + (fileTypes.elementAt(0).Equals("") ? "(none)" : "");
+        
+        if(fileLinesCheckbox.Checked)
+        {
+            fileLongestLengthText.Text = Math2.formatInt(lengthLongest) + " line(s)";
+            fileShortestLengthText.Text = Math2.formatInt(lengthShortest) + " line(s)";
+            fileAvgLengthText.Text = java.lang.Double.toString(lengthNum == 0 ? 0 : Math2.round((double)lengthTotal / lengthNum, DISPLAY_DECIMALS_NUM)) + " line(s)";
+            fileTotalLengthText.Text = Math2.formatInt((int)lengthTotal) + " line(s)";
+            fileLongestLineText.Text = Math2.formatInt(lineLongest) + " char(s)";
+            fileShortestLineText.Text = Math2.formatInt(lineShortest) + " char(s)";
+            fileAvgLineText.Text = java.lang.Double.toString(lineNum == 0 ? 0 : Math2.round((double)lineTotal / lineNum, DISPLAY_DECIMALS_NUM)) + " char(s)";
+            fileTotalLineText.Text = Math2.formatInt((int)lineTotal) + " char(s)";
+        }
+        
+        progressText.Text = "Stats done for: " + Functions.getFileNameFormatted(directoryEdit.Text, 60, "\\");
+    }
+    
     private void overviewButton_Click(object sender, System.EventArgs e) 
     {
         clearTabButtons();

@@ -241,4 +241,9 @@ public partial class About : System.Windows.Forms.Form
 	private void closeButton_MouseUp(System.Object sender, System.Windows.Forms.MouseEventArgs e)
 	{
 	}
+
+	private void linkLabel_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+	{
+		OpenURL.openBrowser(linkLabel.Text);
+	}
 }

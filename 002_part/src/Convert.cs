@@ -21,6 +21,30 @@ public class Convert
 	}
 
 	/// <summary>
+	/// Converts a string to an integer.
+	/// </summary>
+	public static int stringToInt(String s)
+	{
+		return Int32.Parse(s);
+	}
+
+	/// <summary>
+	/// Converts a string to a long.
+	/// </summary>
+	public static long stringToLong(String s)
+	{
+		return Int64.Parse(s);
+	}
+
+	/// <summary>
+	/// Converts a string to a double.
+	/// </summary>
+	public static double stringToDouble(String s)
+	{
+		return Double.Parse(s, System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	/// <summary>
 	/// Converts a double to an integer.
 	/// </summary>
 	public static int doubleToInt(double d)

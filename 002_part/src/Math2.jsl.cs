@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using String2 = com.ms.vjsharp.lang.StringImpl;
-using Convert = com.ms.util.Convert;
 
 /// <summary>
 /// Rounding works on the decimal text of the number instead of arithmetic.

@@ -10,6 +10,14 @@ public class PrintFile
 {
     private static java.io.PrintWriter outfile;
 
+    /// <summary>
+    /// Opens the shared writer on fileName, replacing the file.
+    /// </summary>
+    public static void makePrinter(String fileName)
+    {
+        outfile = new java.io.PrintWriter(new java.io.FileOutputStream(fileName));
+    }
+
     public static void println(String s)
     {
         outfile.println(s);

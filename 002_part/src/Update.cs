@@ -65,6 +65,61 @@ public partial class Update : System.Windows.Forms.Form
         base.Dispose(disposing);
     }
 
+    /// <summary>
+    /// Reads the newest version and its download address, one a line, from the vendor's site and
+    /// compares the version part by part with this program's. In auto mode the dialog shows itself
+    /// only when a newer version is found.
+    /// </summary>
+    public void getVersion()
+    {
+        try
+        {
+            ReadURL.openPage(InfoAll.getWebsite() + "/catalog/version.php?product_id=" + this.dataList.getProgID());
+        }
+        catch (System.Exception)
+        {
+            this.updateText.Text = URL_OPEN_ERROR;
+            this.closeButton.Visible = true;
+            return;
+        }
+        int newer = 0;
+        string newVersion;
+        try
+        {
+            newVersion = ReadURL.readString().Trim();
+            this.downloadURL = ReadURL.readString().Trim();
+            java.util.Vector newParts = Functions.splitString(newVersion + ".", ".");
+            java.util.Vector curParts = Functions.splitString(this.dataList.getProgVersion() + ".", ".");
+            for (int i = 0; newer == 0 && i < System.Math.Max(newParts.size(), curParts.size()); i++)
+                newer = (i < newParts.size() ? Convert.stringToInt(newParts.elementAt(i).ToString()) : 0) - (i < curParts.size() ? Convert.stringToInt(curParts.elementAt(i).ToString()) : 0);
+        }
+        catch (System.Exception)
+        {
+            this.updateText.Text = URL_READ_ERROR;
+            this.closeButton.Visible = true;
+            return;
+        }
+        if (newer > 0)
+        {
+            this.updateText.Text = "Version " + newVersion + " is available.";
+            this.updateButton.Visible = true;
+            this.cancelButton.Visible = true;
+            if (this.autoUpdate)
+                this.Show();
+        }
+        else
+        {
+            this.updateText.Text = "Your version is up to date.";
+            this.closeButton.Visible = true;
+        }
+    }
+
+    private void updateButton_Click(object sender, System.EventArgs e)
+    {
+        OpenURL.openBrowser(this.downloadURL);
+        Close();
+    }
+
     private void closeButton_Click(object sender, System.EventArgs e)
     {
         Close();

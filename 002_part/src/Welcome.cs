@@ -176,6 +176,16 @@ public partial class Welcome : System.Windows.Forms.Form
         this.Close();
     }
     
+    //Purchase button Clicked
+    private void purchaseButton_Click(System.Object sender, System.EventArgs e) {
+        OpenURL.openBrowser(InfoAll.getWebsite());
+    }
+
+    //Sponsor image Clicked
+    private void sponsorImage_Click(System.Object sender, System.EventArgs e) {
+        OpenURL.openBrowser(InfoAll.getSponsorWebsite());
+    }
+    
     //Exit button Clicked
     private void exitButton_Click(System.Object sender, System.EventArgs e) {
         // Closing the main form would also close this screen, since it is an owned form.

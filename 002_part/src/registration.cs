@@ -118,6 +118,7 @@ public partial class Registration : System.Windows.Forms.Form
         this.registrationTextBox.Size = new System.Drawing.Size(164, 20);
         this.registrationTextBox.TabIndex = 6;
         this.registrationTextBox.Text = "";
+        this.registrationTextBox.TextChanged += new System.EventHandler(this.registrationTextBox_TextChanged);
         this.cancelButton.Location = new System.Drawing.Point(152, 168);
         this.cancelButton.Name = "cancelButton";
         this.cancelButton.Size = new System.Drawing.Size(73, 21);
@@ -145,6 +146,7 @@ public partial class Registration : System.Windows.Forms.Form
         this.submitButton.MouseEnter += new System.EventHandler(this.submitButton_MouseEnter);
         this.submitButton.MouseLeave += new System.EventHandler(this.submitButton_MouseLeave);
         this.submitButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.submitButton_MouseDown);
+        this.submitButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.submitButton_MouseUp);
         this.messageLabel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
         this.messageLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(0)))));
         this.messageLabel.Location = new System.Drawing.Point(24, 92);
@@ -179,6 +181,33 @@ public partial class Registration : System.Windows.Forms.Form
         this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
         this.Text = "Registration";
         this.ResumeLayout(false);
+    }
+
+    /// <summary>
+    /// Sends the code to the vendor's registration check, which answers "true" and the registered
+    /// name, one a line, for a valid code.
+    /// </summary>
+    private void submitButton_Click(object sender, System.EventArgs e)
+    {
+        try
+        {
+            ReadURL.openPage(InfoAll.getWebsite() + "/catalog/register.php?product_id=" + this.dataList.getProgID() + "&code=" + System.Uri.EscapeDataString(this.registrationTextBox.Text));
+        }
+        catch (System.Exception)
+        {
+            this.messageLabel.Text = URL_OPEN_ERROR;
+            return;
+        }
+        if ("true".Equals(ReadURL.readString()))
+        {
+            Reg.setRegistered(this.dataList.getProgName(), ReadURL.readString());
+            this.messageLabel.Text = "Thank you for registering.";
+            this.submitButton.Visible = false;
+            this.cancelButton.Visible = false;
+            this.closeButton.Visible = true;
+        }
+        else
+            this.messageLabel.Text = "The registration code is not valid.";
     }
 
     private void registrationTextBox_TextChanged(object sender, System.EventArgs e)
