@@ -85,11 +85,14 @@ static class H
         WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
     }
 
-    public static void SetBrowserCommand(string command)
+    /// <summary>Sets the http open command and gives the one it replaces.</summary>
+    public static string SetBrowserCommand(string command)
     {
         RegistryKey key = Registry.ClassesRoot.CreateSubKey("http").CreateSubKey("shell").CreateSubKey("open").CreateSubKey("command");
+        string before = (string)key.GetValue("", "");
         key.SetValue("", command);
         key.Close();
+        return before;
     }
 
     /// <summary>The browser stand-in's record, beside its .exe in this folder.</summary>

@@ -11,6 +11,7 @@ public class MainTests
     {
         string dir = H.TempDir();
         Main main = H.NewMain(dir);
+        main.Show();
         Assert.True(File.Exists(Path.Combine(dir, "Simpli-File Statistics.conf")));
         Assert.Equal(1, ((DataList)H.Field(main, "dataList")).getNumUses());
         Assert.NotNull(H.Field(main, "child"));
@@ -30,6 +31,7 @@ public class MainTests
         main.Dispose();
 
         Main next = H.NewMain(dir);
+        next.Show();
         Assert.Equal("", next.toolTip.GetToolTip(next.directoryEdit));
         Assert.Null(H.Field(next, "child"));
         Settings again = new Settings(next, dir + "\\");
@@ -51,6 +53,7 @@ public class MainTests
         Assert.Contains("numUses=1", ConfigOf(dir));
 
         Main next = H.NewMain(dir);
+        next.Show();
         H.Click(H.Field(next, "child"), "continueButton_Click");
         Assert.True(next.fileLinesCheckbox.Checked);
         Assert.Equal(dir, next.directoryEdit.Text);

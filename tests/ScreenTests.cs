@@ -108,18 +108,20 @@ public class ScreenTests
     [Fact]
     public void AboutsLinkStartsTheRegisteredBrowserWithItsAddress()
     {
-        H.SetBrowserCommand("\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "browser.exe") + "\" \"%1\"");
+        string before = H.SetBrowserCommand("\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "browser.exe") + "\" \"%1\"");
         File.Delete(H.BrowserRecord);
         About about = new About(H.Data("1.0"), "2004");
         H.Call(about, "linkLabel_LinkClicked", null, null);
         Assert.True(H.WaitForRecord("http://www.contoso-software.example"));
         about.Dispose();
+        H.SetBrowserCommand(before);
     }
 
     [Fact]
     public void ACommandWithoutAnExeStartsNothing()
     {
-        H.SetBrowserCommand("no-browser %1");
+        string before = H.SetBrowserCommand("no-browser %1");
         Assert.True(OpenURL.openBrowser("http://www.vendor.example"));
+        H.SetBrowserCommand(before);
     }
 }

@@ -233,10 +233,14 @@ public partial class Main : System.Windows.Forms.Form
 		if(displayAd)
         {
             // Shown unless displayAd was false in the config. As an owned form, it stays above the
-            // main form.
-            child = new Welcome(this);
-            child.Show();
-            this.AddOwnedForm(child);
+            // main form. It is made once the main form is shown: under Mono, a main form disabled
+            // before Application.Run shows it takes no mouse input after it is enabled again.
+            this.Shown += delegate
+            {
+                child = new Welcome(this);
+                child.Show();
+                this.AddOwnedForm(child);
+            };
         }
 		
 		checkAbilities();

@@ -65,6 +65,15 @@ namespace vjslanghack
 
         public static long vjCurrentTimeMillis() { return (long)(DateTime.UtcNow - epoch).TotalMilliseconds; }
 
-        public static void exit(int status) { Environment.Exit(status); }
+        private static bool exiting;
+
+        /// <summary>Ends the process once: under Mono, forms disposed while it ends may call exit
+        /// again, which would wait on the first call for ever.</summary>
+        public static void exit(int status)
+        {
+            if (exiting) return;
+            exiting = true;
+            Environment.Exit(status);
+        }
     }
 }
