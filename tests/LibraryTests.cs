@@ -101,6 +101,7 @@ public class LibraryTests
         Reg.removeStartup(prog);
         Reg.removeStartup(prog);
         Assert.Null(Run().GetValue("Simpli-File " + prog));
+        Registry.LocalMachine.CreateSubKey("SOFTWARE").CreateSubKey("Simpli-File").DeleteSubKeyTree(prog);
     }
 
     private static string ErrText()
