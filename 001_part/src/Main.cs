@@ -384,8 +384,8 @@ public partial class Main : System.Windows.Forms.Form
         long fileLargestSize = 0, fileSmallestSize = 0, fileTotalSize = 0;
         long fileNewestDate = 0, fileOldestDate = 0, fileTotalDate = 0;
         long folderNewestDate = 0, folderOldestDate = 0, folderTotalDate = 0;
-        int lengthNum = 0, lengthLongest = 0, lengthShortest = 0, lineNum = 0, lineLongest = 0, lineShortest = 0;
-        long lengthTotal = 0, lineTotal = 0;
+        int lengthNum = 0, lengthLongest = 0, lengthShortest = 0, lengthTotal = 0;
+        int lineNum = 0, lineLongest = 0, lineShortest = 0, lineTotal = 0;
         Vector fileTypes = new Vector();
         Vector fileTypeNums = new Vector();
         
@@ -490,19 +490,21 @@ public partial class Main : System.Windows.Forms.Form
         for(int i = 0; i < typeNums.Length; i++)
             typeNums[i] = Convert.stringToLong(fileTypeNums.elementAt(i).ToString());
         Sort.quickSort(typeNums, fileTypes);
-        mostCommonFileTypeText.Text = fileNum == 0 ? "N/A" : fileTypes.elementAt(typeNums.Length - 1) + (fileTypes.elementAt(typeNums.Length - 1).Equals("") ? "(none)" : "");
-        leastCommonFileTypeText.Text = fileNum == 0 ? "N/A" : fileTypes.elementAt(0) + (fileTypes.elementAt(0).Equals("") ? "(none)" : "");
+        String mostType = fileNum == 0 ? "N/A" : fileTypes.elementAt(typeNums.Length - 1).ToString();
+        String leastType = fileNum == 0 ? "N/A" : fileTypes.elementAt(0).ToString();
+        mostCommonFileTypeText.Text = mostType.Equals("") ? "(none)" : mostType;
+        leastCommonFileTypeText.Text = leastType.Equals("") ? "(none)" : leastType;
         
         if(fileLinesCheckbox.Checked)
         {
             fileLongestLengthText.Text = Math2.formatInt(lengthLongest) + " line(s)";
             fileShortestLengthText.Text = Math2.formatInt(lengthShortest) + " line(s)";
             fileAvgLengthText.Text = java.lang.Double.toString(lengthNum == 0 ? 0 : Math2.round((double)lengthTotal / lengthNum, DISPLAY_DECIMALS_NUM)) + " line(s)";
-            fileTotalLengthText.Text = Math2.formatInt((int)lengthTotal) + " line(s)";
+            fileTotalLengthText.Text = Math2.formatInt(lengthTotal) + " line(s)";
             fileLongestLineText.Text = Math2.formatInt(lineLongest) + " char(s)";
             fileShortestLineText.Text = Math2.formatInt(lineShortest) + " char(s)";
             fileAvgLineText.Text = java.lang.Double.toString(lineNum == 0 ? 0 : Math2.round((double)lineTotal / lineNum, DISPLAY_DECIMALS_NUM)) + " char(s)";
-            fileTotalLineText.Text = Math2.formatInt((int)lineTotal) + " char(s)";
+            fileTotalLineText.Text = Math2.formatInt(lineTotal) + " char(s)";
         }
         
         progressText.Text = "Stats done for: " + Functions.getFileNameFormatted(directoryEdit.Text, 60, "\\");
