@@ -1,5 +1,9 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -198,5 +202,43 @@ public class LibraryTests
         Assert.Equal("second", ReadURL.readString());
         Assert.Null(ReadURL.readString());
         Assert.StartsWith("GET http://www.vendor.example/page.txt", request.Result);
+    }
+
+    [Fact]
+    public void ReadURLAnswersEveryPageOfASession()
+    {
+        // A site that keeps each connection open, as a web server does between requests.
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        int served = 0;
+        Task.Run(() =>
+        {
+            while (true)
+            {
+                NetworkStream stream = listener.AcceptTcpClient().GetStream();
+                Task.Run(() =>
+                {
+                    StreamReader reader = new StreamReader(stream);
+                    while (reader.ReadLine() != null)
+                    {
+                        while (reader.ReadLine() != "") { }
+                        byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 7\r\n\r\npage " + Interlocked.Increment(ref served) + "\n");
+                        stream.Write(answer, 0, answer.Length);
+                    }
+                });
+            }
+        });
+        Task<bool> pages = Task.Run(() =>
+        {
+            for (int n = 1; n <= 3; n++)
+            {
+                ReadURL.openPage("http://www.vendor.example/catalog/version.php?product_id=5");
+                if (ReadURL.readString() != "page " + n) return false;
+            }
+            return true;
+        });
+        Assert.True(pages.Wait(TimeSpan.FromSeconds(30)) && pages.Result);
+        listener.Stop();
     }
 }

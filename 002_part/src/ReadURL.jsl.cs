@@ -6,8 +6,8 @@ using String2 = com.ms.vjsharp.lang.StringImpl;
 using Object2 = com.ms.vjsharp.lang.ObjectImpl;
 
 /// <summary>
-/// Reads one web page at a time line by line; openPage replaces the shared reader without closing
-/// the old one.
+/// Reads one web page at a time line by line; openPage closes the previous page before it opens
+/// the next.
 /// </summary>
 public class ReadURL
 {
@@ -17,6 +17,7 @@ public class ReadURL
     {
         Uri uri = new Uri(page);
         WebRequest webR = WebRequest.Create(uri);
+        if (In != null) In.Close();
         WebResponse webResponse = webR.GetResponse();
         In = new StreamReader(webResponse.GetResponseStream());
     }
