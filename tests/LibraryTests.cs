@@ -137,6 +137,7 @@ public class LibraryTests
         Assert.Equal("c:\\a\\", Functions.getPathOnly("c:\\a\\b.txt", "\\"));
         Assert.Equal("http://site.example", Functions.getPathOnly("http://site.example", "/", true));
         Assert.Equal("http://site.example/a/", Functions.getPathOnly("http://site.example/a/b.txt", "/", true));
+        Assert.Equal("/", Functions.getPathOnly("/a.txt", "/", true));
         Assert.Equal("b.txt", Functions.getNameFromPath("c:\\a\\b.txt", "\\"));
         Assert.Equal(".txt", Functions.getExtOnly("a.b.txt"));
         Assert.Equal("", Functions.getExtOnly("README"));
@@ -168,6 +169,8 @@ public class LibraryTests
         Assert.Equal(1.24, Math2.round(1.235, 2));
         Assert.Equal(1.3, Math2.round(1.297, 2));
         Assert.Equal(1.5, Math2.round(1.5, 2));
+        Assert.Equal(3.0, Math2.round(2.5, 0));
+        Assert.Equal(12345678.13, Math2.round(12345678.125, 2));
         Assert.Equal("1,234,567", Math2.formatInt(1234567));
         Assert.Equal("-123", Math2.formatInt(-123));
         Assert.Equal("1,234,567.5", Math2.formatDouble(1234567.5));

@@ -121,7 +121,7 @@ public class ScreenTests
     public void ACommandWithoutAnExeStartsNothing()
     {
         string before = H.SetBrowserCommand("no-browser %1");
-        Assert.True(OpenURL.openBrowser("http://www.vendor.example"));
+        Assert.False(OpenURL.openBrowser("http://www.vendor.example"));
         H.SetBrowserCommand(before);
     }
 }

@@ -215,7 +215,7 @@ public class Functions
     {
         String fileNameOnly = "";
         if (String2.indexOf(fileName, pathSymbol) > -1)
-            if (checkDomain && String2.equals(String2.substring(fileName, String2.lastIndexOf(fileName, pathSymbol) - 1, String2.lastIndexOf(fileName, pathSymbol)), pathSymbol))
+            if (checkDomain && String2.endsWith(String2.substring(fileName, 0, String2.lastIndexOf(fileName, pathSymbol)), pathSymbol))
                 fileNameOnly = fileName;
             else
                 fileNameOnly = String2.substring(fileName, 0, String2.lastIndexOf(fileName, pathSymbol) + 1);

@@ -12,11 +12,16 @@ public class Math2
     public static double round(double num, int decimals)
     {
         String num2 = java.lang.Double.toString(num);
+        // Exponent form ("1.0E7", "1.0E-4") is written out in plain digits, so that the positions
+        // below line up.
+        if (String2.indexOf(num2, "E") > -1)
+            num2 = num.ToString("0.0" + new String('#', 340), System.Globalization.CultureInfo.InvariantCulture);
 
         // startIndex is the first digit to drop and decimalsIndex the last one kept; if there are
         // no extra digits the number is returned unchanged.
         int startIndex = String2.indexOf(num2, ".") + decimals + 1;
-        int decimalsIndex = String2.indexOf(num2, ".") + decimals;
+        // With decimals of 0 the last digit kept is the one before the dot.
+        int decimalsIndex = String2.indexOf(num2, ".") + decimals - (decimals == 0 ? 1 : 0);
 
         if (startIndex > (String2.length(num2) - 1))
             return num;
@@ -32,9 +37,7 @@ public class Math2
         if (next > 4 && at == 9 && decimals <= 15)
             return System.Math.Round(num, decimals, MidpointRounding.AwayFromZero);
 
-        // With decimals of 0, decimalsIndex is the dot, so stringToInt reads "."; with a value in
-        // exponent form the digit positions do not line up.
-        String newValue = String2.substring(num2, 0, String2.indexOf(num2, ".") + decimals);
+        String newValue = String2.substring(num2, 0, decimalsIndex);
         if (next > 4)
             newValue = String2.concat(newValue, "" + (at + 1));
         else

@@ -25,9 +25,9 @@ public class OpenURL
         {
             exePath = String2.substring(exePath, 0, String2.indexOf(exePath.ToUpper(), ".EXE") + 4);
             Process.Start(exePath, urlString);
+            return true;
         }
-        // Returns true even when no ".exe" was found and nothing started.
-        return true;
+        return false;
     }
 
     private String checkDefaultBrowser()
