@@ -37,7 +37,6 @@ public class Sort
         int rightIndex = highIndex;
         int pivotIndex = (leftIndex + rightIndex) / 2;
         String pivotValue = (String) elements.elementAt(pivotIndex);
-        String pivotValue2 = (String)sync.elementAt(pivotIndex); //This is a part of the crunched syntax statistics hack
 
         String leftValue, leftValue2, rightValue, rightValue2, swap, swap2;
         // more marks the end of the part known to be below the pivot, and less marks the start of
@@ -114,8 +113,7 @@ public class Sort
         int rightIndex = highIndex;
         int pivotIndex = (leftIndex + rightIndex) / 2;
         // This is the same partition as the string version, using numeric comparison of the keys.
-        long pivotValue = (long) elements[pivotIndex];
-        String pivotValue2 = (String)sync.elementAt(pivotIndex); //This is a part of the crunched syntax statistics hack
+        long pivotValue = elements[pivotIndex];
 
         long leftValue, rightValue, swap;
         String leftValue2, rightValue2, swap2;
@@ -125,24 +123,24 @@ public class Sort
         while (more + 1 < less)
         {
             // find the first element that is >= the pivot
-            leftValue = (long) elements[leftIndex];
+            leftValue = elements[leftIndex];
             leftValue2 = (String)sync.elementAt(leftIndex);
             while ((leftIndex < less) && (leftValue < pivotValue))
             {
                 more = leftIndex;
                 leftIndex++;
-                leftValue = (long) elements[leftIndex];
+                leftValue = elements[leftIndex];
                 leftValue2 = (String)sync.elementAt(leftIndex);
             }
 
             // find the last element that is <= the pivot
-            rightValue = (long) elements[rightIndex];
+            rightValue = elements[rightIndex];
             rightValue2 = (String)sync.elementAt(rightIndex);
             while ((more <= rightIndex) && (rightValue > pivotValue))
             {
                 less = rightIndex;
                 rightIndex--;
-                rightValue = (long) elements[rightIndex];
+                rightValue = elements[rightIndex];
                 rightValue2 = (String)sync.elementAt(rightIndex);
             }
 
