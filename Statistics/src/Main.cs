@@ -17,8 +17,6 @@ public partial class Main : System.Windows.Forms.Form
     private readonly String DELETE_CODE = "46";
     private String lastOpenDirectory = "";
     private String programDirectory = "";
-    private PrintFile p = new PrintFile();
-    private ReadFile r = new ReadFile();
     private Vector conf = new Vector();
     private Vector statsList = new Vector();
     private bool movingProgram = false;

@@ -25,8 +25,6 @@ public class Settings : System.Windows.Forms.Form
 	public System.Windows.Forms.CheckBox displayAdCheckbox;
 	private System.ComponentModel.IContainer components = null;
 
-	ReadFile r = new ReadFile();
-	PrintFile p = new PrintFile();
 	String programDirectory = "";
 	
 	public Settings(System.Windows.Forms.Form f, String progDir)
