@@ -513,7 +513,7 @@ public partial class Main : System.Windows.Forms.Form
         clearTabButtons();
         
         overviewButton.ForeColor = Color.White;
-        overviewButton.BackColor = Color.FromArgb(102, 51, 102);
+        overviewButton.BackColor = PURPLE;
         
         // overviewPanel and detailedPanel share one location and size, so whichever panel is
         // brought to the front is the one shown.
@@ -525,7 +525,7 @@ public partial class Main : System.Windows.Forms.Form
         clearTabButtons();
         
         detailedButton.ForeColor = Color.White;
-        detailedButton.BackColor = Color.FromArgb(102, 51, 102);
+        detailedButton.BackColor = PURPLE;
         
         detailedPanel.BringToFront();
     }
