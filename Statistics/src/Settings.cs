@@ -46,31 +46,31 @@ public class Settings : System.Windows.Forms.Form
 		// initialize the settings the user has chosen
 		for(int i = 0; i < conf.size(); i++)
 		{
-			String var=Functions.getField(conf.elementAt(i)+"");
-			String val=Functions.getValue(conf.elementAt(i)+"");
+			String field=Functions.getField(conf.elementAt(i)+"");
+			String value=Functions.getValue(conf.elementAt(i)+"");
 			
 			// Matches are case-sensitive; any other line is left in conf untouched here.
-			if(var.Equals("autoUpdate"))
+			if(field.Equals("autoUpdate"))
 			{
 				// This box starts unchecked, so only an exact "true" turns it on. A missing key
 				// leaves it off.
-				if(val.Equals("true"))
+				if(value.Equals("true"))
 				{
 					autoUpdateCheckbox.Checked = true;
 				}
 			}
-			else if(var.Equals("showToolTips"))
+			else if(field.Equals("showToolTips"))
 			{
 				// This box starts checked, so any value but "true" turns it off. A missing key
 				// leaves it on.
-				if(!val.Equals("true"))
+				if(!value.Equals("true"))
 				{
 					showToolTipsCheckbox.Checked = false;
 				}
 			}
-			else if(var.Equals("displayAd"))
+			else if(field.Equals("displayAd"))
 			{
-				if(!val.Equals("true"))
+				if(!value.Equals("true"))
 				{
 					displayAdCheckbox.Checked = false;
 				}
