@@ -213,14 +213,14 @@ public class Functions
 
     public static String getPathOnly(String fileName, String pathSymbol, bool checkDomain)
     {
-        String fileNameOnly = "";
+        String pathOnly = "";
         if (String2.indexOf(fileName, pathSymbol) > -1)
             if (checkDomain && String2.endsWith(String2.substring(fileName, 0, String2.lastIndexOf(fileName, pathSymbol)), pathSymbol))
-                fileNameOnly = fileName;
+                pathOnly = fileName;
             else
-                fileNameOnly = String2.substring(fileName, 0, String2.lastIndexOf(fileName, pathSymbol) + 1);
+                pathOnly = String2.substring(fileName, 0, String2.lastIndexOf(fileName, pathSymbol) + 1);
 
-        return fileNameOnly;
+        return pathOnly;
     }
 
     public static String getPathOnly(String fileName, String pathSymbol)
@@ -234,10 +234,10 @@ public class Functions
     /// </summary>
     public static String getExtOnly(String fileName)
     {
-        String fileNameOnly = "";
+        String extOnly = "";
         if (String2.indexOf(fileName, ".") > -1)
-            fileNameOnly = String2.substring(fileName, String2.lastIndexOf(fileName, "."));
-        return fileNameOnly;
+            extOnly = String2.substring(fileName, String2.lastIndexOf(fileName, "."));
+        return extOnly;
     }
 
 
