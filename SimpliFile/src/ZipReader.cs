@@ -10,8 +10,6 @@ using java.util.zip;
 /// </summary>
 public class ZipReader
 {
-    private static string zipFileName;
-    private static bool showListingFlag;
     private static FileInputStream fis;
     private static ZipInputStream sourceZipStream;
     private const int DATA_BLOCK_SIZE = 2048;
@@ -26,12 +24,9 @@ public class ZipReader
     {
         int entryNum = 0;
         ZipEntry zEntry = null;
-        string entryName = null;
         while((zEntry = sourceZipStream.getNextEntry()) != null) 
         {
-            //Get name of this ZipEntry
-            entryName = zEntry.getName();
-            //Add this filepath to the list
+            //Count this entry
             entryNum++;
         }
         //Close the input stream to the zip file
