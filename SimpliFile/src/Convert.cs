@@ -64,7 +64,7 @@ public class Convert
 	/// </summary>
 	public static double intToDouble(int i)
 	{
-		return (double)(i);
+		return i;
 	}
 
 	/// <summary>

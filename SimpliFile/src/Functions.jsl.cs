@@ -273,7 +273,6 @@ public class Functions
     //method used to truncate file/dir names that are longer than a set number of characters.
     public static String getFileNameFormatted(String fileName, int maxChars, String pathSymbol)
     {
-        String formatName = "";
         if (String2.length(fileName) < maxChars)
         {
             return fileName;
@@ -287,8 +286,7 @@ public class Functions
             fileNameOnly = String2.substring(fileNameOnly, String2.indexOf(fileNameOnly, pathSymbol));
         }
 
-        formatName = "..." + fileNameOnly;
-        return formatName;
+        return "..." + fileNameOnly;
     }
 
     //used to add seq # to filenames

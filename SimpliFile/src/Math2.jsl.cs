@@ -43,8 +43,7 @@ public class Math2
         else
             newValue = String2.concat(newValue, "" + at);
 
-        double newDouble = Convert.stringToDouble(newValue);
-        return newDouble;
+        return Convert.stringToDouble(newValue);
     }
 
     /// <summary>
