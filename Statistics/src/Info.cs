@@ -6,7 +6,7 @@ public class Info {
 		return "http://www.vendor.example";
 	}
     public static string getProgVersion() {
-        return "1.1.3"; // <jsref value="ref_progVersion">getProgVersion()</jsref>Returns the current version of the Simpli-File Statistics program.
+        return "1.1.3"; // Returns the current version of the Simpli-File Statistics program.
     }
 
     public static string getBuildYear() {
@@ -14,22 +14,22 @@ public class Info {
     }
 
     public static string getProgGroup() {
-        return "Simpli-File"; // <jsref value="ref_progGroup">getProgGroup()</jsref>Returns the group name for the Simpli-File Statistics program.
+        return "Simpli-File"; // Returns the group name for the Simpli-File Statistics program.
     }
 
     public static string getProgName() {
-        return "Statistics"; // <jsref value="ref_progName">getProgName()</jsref>Returns the program name for the Simpli-File Statistics program.
+        return "Statistics"; // Returns the program name for the Simpli-File Statistics program.
     }
 
     public static string getProgID() {
-        return "5";  // <jsref value="ref_progID">getProgID()</jsref>Returns the ID number for the Simpli-File Statistics program.
+        return "5";  // Returns the ID number for the Simpli-File Statistics program.
     }
 
     /// <summary>
     /// Appends the help path to getWebsite(), so the help address always follows the vendor site.
     /// </summary>
     public static string getHelpSite() {
-        return getWebsite() + "/catalog/help.php"; // <jsref value="ref_getHelpSite">getHelpSite()</jsref>Gets the URL of where the help site is located.
+        return getWebsite() + "/catalog/help.php"; // Gets the URL of where the help site is located.
     }
 
     /// <summary>
@@ -38,14 +38,14 @@ public class Info {
     /// renames all three files.
     /// </summary>
     public static string getConfigFile() {
-        return getProgGroup() + " " + getProgName() + ".conf"; // <jsref value="ref_getConfigFile">getConfigFile()</jsref>Gets the name of the configuration file used in program.
+        return getProgGroup() + " " + getProgName() + ".conf"; // Gets the name of the configuration file used in program.
     }
 
     public static string getLogFile() {
-        return getProgGroup() + " " + getProgName() + ".logs"; // <jsref value="ref_getLogFile">getLogFile()</jsref>Gets the name of the log file used in program.
+        return getProgGroup() + " " + getProgName() + ".logs"; // Gets the name of the log file used in program.
     }
 
     public static string getSchedulerFile () {
-        return getProgGroup() + " " + getProgName() + ".scheduler"; // <jsref value="ref_getSchedulerFile">getSchedulerFile()</jsref>Gets the name of the scheduler file used in program.
+        return getProgGroup() + " " + getProgName() + ".scheduler"; // Gets the name of the scheduler file used in program.
     }
 }
