@@ -35,8 +35,7 @@ public class OpenURL
         // CreateSubKey opens the key or creates it when missing, so just reading can write to the
         // registry.
         RegistryKey regKey = Registry.ClassesRoot.CreateSubKey("http").CreateSubKey("shell").CreateSubKey("open").CreateSubKey("ddeexec").CreateSubKey("Application");
-        String defaultBrowser = Object2.toString(regKey.GetValue(""));
-        return defaultBrowser;
+        return Object2.toString(regKey.GetValue(""));
     }
 
     private String getBrowserExecutablePath()
