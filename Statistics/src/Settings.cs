@@ -14,7 +14,7 @@ public class Settings : System.Windows.Forms.Form
 	private System.Windows.Forms.Form main = new System.Windows.Forms.Form();
 	private java.util.Vector conf = new java.util.Vector();
 
-	public System.Windows.Forms.Label aboutText;
+	public System.Windows.Forms.Label settingsText;
 	public System.Windows.Forms.PictureBox saveButton;
 	public System.Windows.Forms.PictureBox background;
 	public System.Windows.Forms.CheckBox showToolTipsCheckbox;
@@ -172,7 +172,7 @@ public class Settings : System.Windows.Forms.Form
 	{
 		this.components = new System.ComponentModel.Container();
 		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Settings));
-		this.aboutText = new System.Windows.Forms.Label();
+		this.settingsText = new System.Windows.Forms.Label();
 		this.saveButton = new System.Windows.Forms.PictureBox();
 		this.background = new System.Windows.Forms.PictureBox();
 		this.showToolTipsCheckbox = new System.Windows.Forms.CheckBox();
@@ -183,14 +183,14 @@ public class Settings : System.Windows.Forms.Form
 		this.displayAdCheckbox = new System.Windows.Forms.CheckBox();
 		this.SuspendLayout();
 
-		this.aboutText.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(214)), ((System.Byte)(200)), ((System.Byte)(215)));
-		this.aboutText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.aboutText.ForeColor = System.Drawing.Color.Black;
-		this.aboutText.Location = new System.Drawing.Point(12, 32);
-		this.aboutText.Name = "aboutText";
-		this.aboutText.Size = new System.Drawing.Size(275, 126);
-		this.aboutText.TabIndex = 1;
-		this.aboutText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+		this.settingsText.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(214)), ((System.Byte)(200)), ((System.Byte)(215)));
+		this.settingsText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.settingsText.ForeColor = System.Drawing.Color.Black;
+		this.settingsText.Location = new System.Drawing.Point(12, 32);
+		this.settingsText.Name = "settingsText";
+		this.settingsText.Size = new System.Drawing.Size(275, 126);
+		this.settingsText.TabIndex = 1;
+		this.settingsText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 		this.saveButton.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(213)), ((System.Byte)(213)), ((System.Byte)(193)));
 		this.saveButton.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("saveButton.BackgroundImage")));
 		this.saveButton.Location = new System.Drawing.Point(68, 168);
@@ -271,7 +271,7 @@ public class Settings : System.Windows.Forms.Form
 		this.Controls.Add(this.autoUpdateCheckbox);
 		this.Controls.Add(this.saveButton);
 		this.Controls.Add(this.cancelButton);
-		this.Controls.Add(this.aboutText);
+		this.Controls.Add(this.settingsText);
 		this.Controls.Add(this.background);
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 		this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
