@@ -106,6 +106,17 @@ public class ScreenTests
     }
 
     [Fact]
+    public void TheTrialExitClosesTheDisabledMainForm()
+    {
+        DataList data = H.Data("1.0");
+        data.getMainForm().Show();
+        Form welcome = (Form)Activator.CreateInstance(typeof(DataList).Assembly.GetType("Welcome"), data);
+        welcome.Show();
+        H.Click(welcome, "exitButton_Click");
+        Assert.True(data.getMainForm().IsDisposed);
+    }
+
+    [Fact]
     public void AboutsLinkStartsTheRegisteredBrowserWithItsAddress()
     {
         string before = H.SetBrowserCommand("\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "browser.exe") + "\" \"%1\"");

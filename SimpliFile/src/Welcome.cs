@@ -190,6 +190,7 @@ public partial class Welcome : System.Windows.Forms.Form
     private void exitButton_Click(System.Object sender, System.EventArgs e) {
         // Closing the main form would also close this screen, since it is an owned form.
         this.Close();
+        main.Enabled = true;
         main.Close();
     }
 
